@@ -343,7 +343,7 @@ namespace emlResender
                 {
                     try
                     {
-                        string ctype = CLArguments[x].Substring(13, CLArguments[x].Length - 13);
+                        string ctype = CLArguments[x].Substring(10, CLArguments[x].Length - 10);
                         ctype = ctype.Trim();
                         if (string.Equals(ctype, "auto"))
                             rbtnConnectTypeAuto.Checked = true;
@@ -411,7 +411,7 @@ namespace emlResender
                 {
                     try
                     {
-                        this.txtUserName.Text = CLArguments[x].Substring(6, CLArguments[x].Length - 6);
+                        this.txtUserName.Text = CLArguments[x].Substring(10, CLArguments[x].Length - 10);
                     }
                     catch
                     {
@@ -447,7 +447,7 @@ namespace emlResender
                 {
                     try
                     {
-                        this.txtInputFolder.Text = CLArguments[x].Substring(8, CLArguments[x].Length - 8);
+                        this.txtInputFolder.Text = CLArguments[x].Substring(7, CLArguments[x].Length - 7);
                     }
                     catch
                     {
@@ -464,7 +464,7 @@ namespace emlResender
                 {
                     try
                     {
-                        this.txtOutputFolder.Text = CLArguments[x].Substring(9, CLArguments[x].Length - 9);
+                        this.txtOutputFolder.Text = CLArguments[x].Substring(8, CLArguments[x].Length - 8);
                     }
                     catch
                     {
