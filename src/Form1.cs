@@ -50,7 +50,6 @@ namespace emlResender
 
 
             smtp1.Server = txtServer.Text;
-            smtp1.Port = int.Parse(txtPort.Text);
             smtp1.UserName = txtUserName.Text;
             smtp1.Password = txtPassword.Text;
             smtp1.From = new EmailAddress(thisFrom);
