@@ -86,8 +86,8 @@ namespace emlResender.Tests
         [Fact]
         public void TryTlsRefusesAnUntrustedCertificate()
         {
-            string key = Path.Combine(input, "..", Path.GetFileName(input) + ".key");
-            string cert = Path.ChangeExtension(key, ".crt");
+            string folder = Ui.NewFolder();
+            string key = Path.Combine(folder, "key.pem"), cert = Path.Combine(folder, "cert.pem");
             Process.Start(new ProcessStartInfo("openssl", "req -x509 -newkey rsa:2048 -nodes -subj /CN=localhost -days 1 -keyout " + key + " -out " + cert)
             { UseShellExecute = false, RedirectStandardError = true }).WaitForExit();
             using (SmtpServer tls = new SmtpServer("--tlscert " + cert + " --tlskey " + key))
