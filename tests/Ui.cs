@@ -31,10 +31,9 @@ namespace emlResender.Tests
             Registry.CurrentUser.CreateSubKey("Software").DeleteSubKeyTree("Lannorex Ltd", false);
         }
 
-        // Runs action while a timer on this thread answers each dialog: message boxes with OK (or with
-        // what reply returns for their text), the trial dialog with Continue, the folder dialog with OK
-        // and the trace window with Close. Gives the text of every message box and trace window.
-        public static List<string> Answering(Action action, Func<Form, bool> special = null, Func<string, DialogResult> reply = null)
+        // Runs action while a timer on this thread answers each dialog that special leaves: message boxes
+        // with OK, the trial dialog with Continue, the folder dialog with OK and the trace window with Close. Gives the text of every message box and trace window.
+        public static List<string> Answering(Action action, Func<Form, bool> special = null)
         {
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -48,7 +47,7 @@ namespace emlResender.Tests
                     if (text != null)
                     {
                         texts.Add((string)text.GetValue(f));
-                        f.DialogResult = reply == null ? DialogResult.OK : reply(texts.Last());
+                        f.DialogResult = DialogResult.OK;
                     }
                     else if (f is frmTraceLog)
                     {
