@@ -32,7 +32,8 @@ namespace emlResender.Tests
         }
 
         // Runs action while a timer on this thread answers each dialog that special leaves: message boxes
-        // with OK, the trial dialog with Continue, the folder dialog with OK and the trace window with Close. Gives the text of every message box and trace window.
+        // with OK, the trial dialog with Continue, the folder dialog with OK and the trace window with Close.
+        // Gives the text of every message box and trace window.
         public static List<string> Answering(Action action, Func<Form, bool> special = null)
         {
             List<string> texts = new List<string>();
