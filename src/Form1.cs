@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using Dart.PowerTCP.Mail;
 using Microsoft.Win32;
 using System.Diagnostics;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace emlResender
 {
@@ -509,7 +511,9 @@ namespace emlResender
             if (o != null)
                 this.txtUserName.Text = o.ToString();
             o = RK.GetValue("Password");
-            if (o != null)
+            if (o is byte[])
+                this.txtPassword.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect((byte[])o, null, DataProtectionScope.CurrentUser));
+            else if (o != null)
                 this.txtPassword.Text = o.ToString();
             o = RK.GetValue("Server");
             if (o != null)
@@ -563,7 +567,7 @@ namespace emlResender
             RK.SetValue("OutputFolder", this.txtOutputFolder.Text);
             RK.SetValue("InputFolder", this.txtInputFolder.Text);
             RK.SetValue("Username", this.txtUserName.Text);
-            RK.SetValue("Password", this.txtPassword.Text);
+            RK.SetValue("Password", ProtectedData.Protect(Encoding.UTF8.GetBytes(this.txtPassword.Text), null, DataProtectionScope.CurrentUser));
             RK.SetValue("Server", this.txtServer.Text);
             RK.SetValue("Port", this.txtPort.Text);
             RK.SetValue("Filter", this.txtFilter.Text);

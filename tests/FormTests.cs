@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace emlResender.Tests
@@ -32,6 +33,7 @@ namespace emlResender.Tests
                 Ui.Find<RadioButton>(form, option).Checked = true;
             Ui.Find<CheckBox>(form, "chkUseAuth").Checked = true;
             Assert.Equal(new[] { "Saved" }, Ui.Answering(Ui.Menu(form, "settingsToolStripMenuItem", "saveToolStripMenuItem").PerformClick));
+            Assert.NotEqual("txtPassword saved", Registry.GetValue(@"HKEY_CURRENT_USER\Software\Lannorex Ltd\emlResender", "Password", null));
 
             foreach (string box in boxes)
                 Ui.Set(form, box, "changed");
