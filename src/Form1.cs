@@ -667,6 +667,8 @@ namespace emlResender
         private void button4_Click(object sender, EventArgs e)
         {
             bool gg = SetServerSettings(smtp1, "resendtest@mail.example");
+            if (!gg)
+                return;
             try
             {
                 smtp1.Connect(smtp1.Server, smtp1.Port, smtp1.SecureConnection);

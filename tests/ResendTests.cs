@@ -79,6 +79,8 @@ namespace emlResender.Tests
         public void TestButtonConnectsOrSaysWhyNot()
         {
             Assert.Equal(new[] { "Connection succeded!" }, Click("button4"));
+            Ui.Set(form, "txtPort", "25x");
+            Assert.StartsWith("Failed to set the port.", Assert.Single(Click("button4")));
             Ui.Set(form, "txtPort", SmtpServer.FreePort().ToString());
             Assert.StartsWith("Failed with error : ", Assert.Single(Click("button4")));
         }
