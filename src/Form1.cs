@@ -215,8 +215,10 @@ namespace emlResender
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    fs.Close();
+                    MessageBox.Show("An error occurred while reading the message \"" + fi[x].Name + "\".  The error is as follows : " + ex.ToString(), "LanveVan");
                 }
             }
         }

@@ -41,7 +41,9 @@ namespace emlResender.Tests
         {
             Ui.WriteEml(input, "one.eml", "bob@example.org");
             Ui.WriteEml(input, "two.eml", "carol@example.org, dave@example.org");
+            File.WriteAllText(Path.Combine(input, "empty.eml"), "");
             List<string> texts = Click("button3");
+            Assert.Single(texts, t => t.StartsWith("An error occurred while reading the message \"empty.eml\""));
             Assert.Equal(2, texts.Count(t => t.StartsWith("Successfully resent the message")));
             string[] received = server.Received();
             Assert.Equal(2, received.Length);
@@ -49,7 +51,7 @@ namespace emlResender.Tests
             Assert.Contains(received, m => m.Contains("X-RcptTo: carol@example.org, dave@example.org\n") && m.Contains("Subject: two.eml"));
             Assert.All(received, m => Assert.Contains("X-MailFrom: alice@example.org", m));
             Assert.Equal(new[] { "one.eml", "two.eml" }, Directory.GetFiles(output).Select(Path.GetFileName).OrderBy(n => n));
-            Assert.Empty(Directory.GetFiles(input));
+            Assert.Equal(new[] { "empty.eml" }, Directory.GetFiles(input).Select(Path.GetFileName));
         }
 
         [Fact]
