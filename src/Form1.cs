@@ -157,7 +157,7 @@ namespace emlResender
 
             for (int x = 0; x < fi.Length; x++)
             {
-                FileStream fs = File.Open(fi[x].FullName, FileMode.Open);
+                FileStream fs = File.Open(fi[x].FullName, FileMode.Open, FileAccess.Read);
                 try
                 {
                     Dart.PowerTCP.Mail.MessageStream ms = MessageStream.ReadFrom(fs);
