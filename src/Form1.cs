@@ -499,6 +499,7 @@ namespace emlResender
         {
             RegistryKey a = Registry.CurrentUser.OpenSubKey(@"Software\", true);
             RegistryKey sub = a.CreateSubKey("Lannorex Ltd");
+            a.Close();
             a = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\", true);
             RegistryKey sub2 = a.CreateSubKey("emlResender");
             RegistryKey RK = Registry.CurrentUser;
@@ -556,12 +557,17 @@ namespace emlResender
             o = RK.GetValue("chkSecurityImplicit");
             if (o != null)
                 this.rbtnSecureImplicit.Checked = o.ToString() == "True";
+            RK.Close();
+            sub2.Close();
+            a.Close();
+            sub.Close();
         }
 
         private void StoreRegistryValues()
         {
             RegistryKey a = Registry.CurrentUser.OpenSubKey(@"Software\", true);
             RegistryKey sub = a.CreateSubKey("Lannorex Ltd");
+            a.Close();
             a = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\", true);
             RegistryKey sub2 = a.CreateSubKey("emlResender");
             RegistryKey RK = Registry.CurrentUser;
@@ -583,6 +589,10 @@ namespace emlResender
             RK.SetValue("chkSecurityTLS", this.rbtnSecureTLS.Checked.ToString());
             RK.SetValue("chkSecurityTryTLS", this.rbtnSecureTryTLS.Checked.ToString());
             RK.SetValue("chkSecurityImplicit", this.rbtnSecureImplicit.Checked.ToString());
+            RK.Close();
+            sub2.Close();
+            a.Close();
+            sub.Close();
         }
 
         private void inputFolderToolStripMenuItem_Click(object sender, EventArgs e)
