@@ -87,7 +87,7 @@ namespace emlResender
             }
             catch (Exception ex)
             {
-                DialogResult aaa = MessageBox.Show("Failed to set the port.  The following exception was reported : " + ex.ToString(), "Invalid Port", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Failed to set the port.  The following exception was reported : " + ex.ToString(), "Invalid Port", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 txtPort.Focus();
                 return false;
             }
@@ -126,7 +126,7 @@ namespace emlResender
             }
             catch
             {
-                DialogResult abc = MessageBox.Show("Input and Output folders must be fully qualified path names!");
+                MessageBox.Show("Input and Output folders must be fully qualified path names!");
                 return;
             }
 
@@ -137,7 +137,7 @@ namespace emlResender
             }
             catch
             {
-                DialogResult wer = MessageBox.Show("Unable to access the input folder directory.");
+                MessageBox.Show("Unable to access the input folder directory.");
                 txtInputFolder.Focus();
                 return;
             }
@@ -172,7 +172,7 @@ namespace emlResender
                     {
                         try
                         {
-                            SmtpResult sr = smtp1.SendMessage(ms);
+                            smtp1.SendMessage(ms);
                         }
                         catch
                         {
@@ -260,20 +260,19 @@ namespace emlResender
 
                 frmTraceLog dd = new frmTraceLog();
                 dd.thisLogText = TraceLog;
-                DialogResult ds = dd.ShowDialog();
+                dd.ShowDialog();
             }
 
         }
 
         private void About()
         {
-            string AN = (System.Reflection.Assembly.GetExecutingAssembly().GetName()).Name.ToString();
-            string AV = (System.Reflection.Assembly.GetExecutingAssembly().GetName()).Version.ToString();
-            string AC;
-            AC = DateTime.Now.Year.ToString();
+            string AN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            string AV = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            string AC = DateTime.Now.Year.ToString();
             
             
-            DialogResult dr = MessageBox.Show(AN + " version " + AV + "\r\n" + "by lannorex servers" + "\r\n" + "copyright " + AC + "\r\n" + "support@mailtools.example" , "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(AN + " version " + AV + "\r\n" + "by lannorex servers" + "\r\n" + "copyright " + AC + "\r\n" + "support@mailtools.example" , "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
        
@@ -502,8 +501,7 @@ namespace emlResender
             a.Close();
             a = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\", true);
             RegistryKey sub2 = a.CreateSubKey("emlResender");
-            RegistryKey RK = Registry.CurrentUser;
-            RK = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\emlResender");
+            RegistryKey RK = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\emlResender");
             object o = RK.GetValue("OutputFolder");
             if (o != null)
                 this.txtOutputFolder.Text = o.ToString();
@@ -570,8 +568,7 @@ namespace emlResender
             a.Close();
             a = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\", true);
             RegistryKey sub2 = a.CreateSubKey("emlResender");
-            RegistryKey RK = Registry.CurrentUser;
-            RK = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\emlResender", true);
+            RegistryKey RK = Registry.CurrentUser.OpenSubKey(@"Software\Lannorex Ltd\emlResender", true);
             RK.SetValue("OutputFolder", this.txtOutputFolder.Text);
             RK.SetValue("InputFolder", this.txtInputFolder.Text);
             RK.SetValue("Username", this.txtUserName.Text);
@@ -603,14 +600,14 @@ namespace emlResender
                     System.Diagnostics.Process.Start(txtInputFolder.Text);
                 else
                 {
-                    DialogResult miawmiaw = MessageBox.Show("The folder doesn't exist!");
+                    MessageBox.Show("The folder doesn't exist!");
                     txtInputFolder.Focus();
                 }
 
             }
             catch
             {
-                DialogResult miawmiaw = MessageBox.Show("The folder doesn't exist!");
+                MessageBox.Show("The folder doesn't exist!");
                         txtInputFolder.Focus();
             }
         }
@@ -623,14 +620,14 @@ namespace emlResender
                     System.Diagnostics.Process.Start(txtOutputFolder.Text);
                 else
                 {
-                    DialogResult miawmiaw = MessageBox.Show("The folder doesn't exist!");
+                    MessageBox.Show("The folder doesn't exist!");
                     txtOutputFolder.Focus();
                 }
 
             }
             catch
             {
-                DialogResult miawmiaw = MessageBox.Show("The folder doesn't exist!");
+                MessageBox.Show("The folder doesn't exist!");
                 txtOutputFolder.Focus();
             }
         }
@@ -642,8 +639,7 @@ namespace emlResender
             fbd.Description = "Select the input folder";
             fbd.SelectedPath = txtInputFolder.Text;
             fbd.ShowNewFolderButton = true;
-            DialogResult dr = DialogResult.None;
-            dr = fbd.ShowDialog();
+            DialogResult dr = fbd.ShowDialog();
             if (dr == DialogResult.OK)
             {
                txtInputFolder.Text = fbd.SelectedPath + @"\";
@@ -656,8 +652,7 @@ namespace emlResender
             fbd.Description = "Select the output folder";
             fbd.SelectedPath = txtOutputFolder.Text;
             fbd.ShowNewFolderButton = true;
-            DialogResult dr = DialogResult.None;
-            dr = fbd.ShowDialog();
+            DialogResult dr = fbd.ShowDialog();
             if (dr == DialogResult.OK)
             {
                 txtOutputFolder.Text = fbd.SelectedPath + @"\";
@@ -673,13 +668,12 @@ namespace emlResender
 
         private void supportPageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process aa = Process.Start("http://www.mailtools.example/support");
+            Process.Start("http://www.mailtools.example/support");
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            bool gg = SetServerSettings(smtp1, "resendtest@mail.example");
-            if (!gg)
+            if (!SetServerSettings(smtp1, "resendtest@mail.example"))
                 return;
             try
             {
@@ -693,7 +687,7 @@ namespace emlResender
             }
             catch (Exception ss)
             {
-                DialogResult gg1 = MessageBox.Show("Failed with error : " + ss.ToString(), "Connection failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Failed with error : " + ss.ToString(), "Connection failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -703,24 +697,24 @@ namespace emlResender
             }
             catch (Exception ex)
             {
-                DialogResult fdffd = MessageBox.Show("Failed to close connection with the following error.  \n" + ex.ToString(), "Connection issue.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Failed to close connection with the following error.  \n" + ex.ToString(), "Connection issue.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
 
-            DialogResult ff = MessageBox.Show("Connection succeded!", "Connection ok", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Connection succeded!", "Connection ok", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             StoreRegistryValues();
-            DialogResult dd = MessageBox.Show("Saved", "LanveVan Resender", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Saved", "LanveVan Resender", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {
             GetRegistryValues();
-            DialogResult dd = MessageBox.Show("Loaded", "LanveVan Resender", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Loaded", "LanveVan Resender", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void btnTrace_Click(object sender, EventArgs e)

@@ -45,10 +45,6 @@ namespace Dart.PowerTCP.Mail
     {
     }
 
-    public class SmtpResult
-    {
-    }
-
     public class Smtp : Component
     {
         static readonly SecureSocketOptions[] SocketOptions =
@@ -115,7 +111,7 @@ namespace Dart.PowerTCP.Mail
                 client.Disconnect(true);
         }
 
-        public SmtpResult SendMessage(MessageStream message)
+        public void SendMessage(MessageStream message)
         {
             bool opened = !IsConnected();
             if (opened)
@@ -126,7 +122,6 @@ namespace Dart.PowerTCP.Mail
                     Authenticate();
                 MimeMessage m = message.Message;
                 client.Send(m, From.Mailbox, m.To.Mailboxes.Concat(m.Cc.Mailboxes).Concat(m.Bcc.Mailboxes));
-                return new SmtpResult();
             }
             finally
             {
