@@ -95,7 +95,7 @@ namespace emlResender
             return true;
         }
 
-        private void GetEmailsAndemlResender()
+        private void GetEmailsAndResend()
         {
             if  (!(txtInputFolder.Text.EndsWith("\\")))
             {
@@ -243,7 +243,7 @@ namespace emlResender
             }
 
             ShowWorkingOn();
-            GetEmailsAndemlResender();
+            GetEmailsAndResend();
             ShowWorkingOff();
 
 
@@ -484,7 +484,7 @@ namespace emlResender
 
             if (QuietMode == true)
             {
-                GetEmailsAndemlResender();
+                GetEmailsAndResend();
                 this.Close();
             }
         }
