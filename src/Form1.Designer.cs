@@ -108,7 +108,7 @@ namespace emlResender
             this.txtInputFolder.Size = new System.Drawing.Size(365, 20);
             this.txtInputFolder.TabIndex = 1;
             this.txtInputFolder.Text = "c:\\resend\\in\\";
-            this.txtInputFolder.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.txtInputFolder.TextChanged += new System.EventHandler(this.txtInputFolder_TextChanged);
             // 
             // txtUserName
             // 

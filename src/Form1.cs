@@ -19,7 +19,7 @@ namespace emlResender
         string TraceLog = "";
         bool QuietMode = false;
 
-        private void textBox2_TextChanged(object sender, EventArgs e)
+        private void txtInputFolder_TextChanged(object sender, EventArgs e)
         {
 
         }
