@@ -258,21 +258,21 @@ namespace emlResender
                 {
                 }
 
-                frmTraceLog dd = new frmTraceLog();
-                dd.thisLogText = TraceLog;
-                dd.ShowDialog();
+                frmTraceLog traceLogForm = new frmTraceLog();
+                traceLogForm.thisLogText = TraceLog;
+                traceLogForm.ShowDialog();
             }
 
         }
 
         private void About()
         {
-            string AN = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-            string AV = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            string AC = DateTime.Now.Year.ToString();
+            string programName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+            string version = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            string year = DateTime.Now.Year.ToString();
             
             
-            MessageBox.Show(AN + " version " + AV + "\r\n" + "by lannorex servers" + "\r\n" + "copyright " + AC + "\r\n" + "support@mailtools.example" , "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(programName + " version " + version + "\r\n" + "by lannorex servers" + "\r\n" + "copyright " + year + "\r\n" + "support@mailtools.example" , "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
        
@@ -307,15 +307,15 @@ namespace emlResender
                     }
                 }
 
-                string ProgramNameAndVersion = (System.Reflection.Assembly.GetExecutingAssembly().GetName()).Version.ToString();
+                string ProgramVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
                 if (xbitwise)
                 {
                     purchaseToolStripMenuItem.Visible = false;
-                    this.Text = "LanveVan Resender" + " [ENTERPRISE VERSION] " + ProgramNameAndVersion;
+                    this.Text = "LanveVan Resender" + " [ENTERPRISE VERSION] " + ProgramVersion;
                 }
                 else
                 {
-                    this.Text = "LanveVan Resender" + " " + ProgramNameAndVersion;
+                    this.Text = "LanveVan Resender" + " " + ProgramVersion;
                 }
 
             GetRegistryValues();
@@ -685,9 +685,9 @@ namespace emlResender
                     return;
                 }
             }
-            catch (Exception ss)
+            catch (Exception ex)
             {
-                MessageBox.Show("Failed with error : " + ss.ToString(), "Connection failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Failed with error : " + ex.ToString(), "Connection failed.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
